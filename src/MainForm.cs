@@ -249,6 +249,11 @@ namespace BrilaLia
 
         private void MainForm_Resize(object sender, EventArgs e)
         {
+            // InitializeComponent auto-scales the form before setAdjustments() has run
+            if (panelAdjustWidth == 0)
+            {
+                return;
+            }
             resizeComponents();
             adjustImagePosition();
         }

@@ -1,0 +1,102 @@
+using System;
+using System.Diagnostics;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using BrilaLia;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace BrilaLia.Tests
+{
+    // Drives MainForm as a user does, through its controls and the protected On... methods
+    class Reader : IDisposable
+    {
+        public readonly MainForm Form;
+        private bool loaded;
+
+        public Reader(string fileName)
+        {
+            Cursor.Position = new Point(0, 0);
+            Form = new MainForm(fileName);
+            Page.LoadCompleted += (s, e) => loaded = true;
+            Form.Show();
+            Pump(() => fileName == "" || loaded);
+        }
+
+        // A control, menu item or dialog of the form, by its name in the designer
+        public T Get<T>(string name) => (T)typeof(MainForm).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Form);
+        public PictureBox Page => Get<PictureBox>("PageDisplay_Image");
+        public Panel PagePanel => Get<Panel>("PageDisplay_Panel");
+        public Panel Thumbnails => Get<Panel>("Thumbnails");
+        public Thumbnail[] Thumbs => Thumbnails.Controls.Cast<Thumbnail>().ToArray();
+        public string PageText => Get<TextBox>("CurrentPage_txt").Text;
+        public string PageFile => Path.GetFileName(Page.ImageLocation);
+
+        public void Menu(string name) => Get<ToolStripMenuItem>(name).PerformClick();
+
+        public void Click(string button) => Get<Button>(button).PerformClick();
+
+        // Runs a user action that changes the page and waits until the page has loaded
+        public void Turn(Action action)
+        {
+            loaded = false;
+            action();
+            Pump(() => loaded);
+        }
+
+        public static void Raise(object target, string method, object args)
+        {
+            target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { args.GetType() }, null)
+                .Invoke(target, new[] { args });
+        }
+
+        public static void Pump(Func<bool> done)
+        {
+            Stopwatch watch = Stopwatch.StartNew();
+            while (!done() && watch.ElapsedMilliseconds < 20000)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+            Assert.True(done(), "timed out");
+        }
+
+        public void Dispose()
+        {
+            if (!Form.IsDisposed)
+            {
+                Form.Close();
+            }
+        }
+
+        // A comic of small JPEG pages, written into the archive in an order other than their names
+        public static string MakeComic(params string[] pages)
+        {
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".cbz");
+            using (ZipArchive zip = ZipFile.Open(file, ZipArchiveMode.Create))
+            {
+                foreach (string page in pages.Reverse())
+                {
+                    using (Bitmap bitmap = new Bitmap(300, 450))
+                    using (Stream entry = zip.CreateEntry(page).Open())
+                    {
+                        using (Graphics graphics = Graphics.FromImage(bitmap))
+                        {
+                            graphics.Clear(Color.White);
+                            graphics.DrawString(page, SystemFonts.DefaultFont, Brushes.Black, 10, 10);
+                        }
+                        bitmap.Save(entry, ImageFormat.Jpeg);
+                    }
+                }
+            }
+            return file;
+        }
+    }
+}
