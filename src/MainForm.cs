@@ -115,6 +115,8 @@ namespace BrilaLia
 
                     // Get all files from the directory defined by 'extractDir' that have the extension '.jpg'
                     string[] filePaths = Directory.GetFiles(extractDir, "*.jpg", SearchOption.AllDirectories);
+                    // The file system's order is not the pages' order everywhere
+                    Array.Sort(filePaths);
 
                     // Remove all thumbnails form the list
                     if (Thumbs != null)

@@ -77,21 +77,16 @@ namespace BrilaLia.Tests
         }
 
         // A comic of small JPEG pages, written into the archive in an order other than their names
-        public static string MakeComic(params string[] pages)
+        public static string MakeComic(params (string name, int width, int height)[] pages)
         {
             string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".cbz");
-            using (ZipArchive zip = ZipFile.Open(file, ZipArchiveMode.Create))
+            using (ZipArchive zip = new ZipArchive(File.Create(file), ZipArchiveMode.Create))
             {
-                foreach (string page in pages.Reverse())
+                foreach (var page in pages.Reverse())
                 {
-                    using (Bitmap bitmap = new Bitmap(300, 450))
-                    using (Stream entry = zip.CreateEntry(page).Open())
+                    using (Bitmap bitmap = new Bitmap(page.width, page.height))
+                    using (Stream entry = zip.CreateEntry(page.name).Open())
                     {
-                        using (Graphics graphics = Graphics.FromImage(bitmap))
-                        {
-                            graphics.Clear(Color.White);
-                            graphics.DrawString(page, SystemFonts.DefaultFont, Brushes.Black, 10, 10);
-                        }
                         bitmap.Save(entry, ImageFormat.Jpeg);
                     }
                 }
