@@ -281,6 +281,8 @@ namespace BrilaLia.Tests
             {
                 string folder = Path.GetDirectoryName(reader.Page.ImageLocation);
                 reader.Menu("exitToolStripMenuItem");
+                // Take the quit message that Application.Exit leaves, as the program's message loop would
+                Application.DoEvents();
                 Assert.False(Directory.Exists(folder));
                 Assert.False(reader.Form.Visible);
             }
