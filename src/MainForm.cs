@@ -251,7 +251,7 @@ namespace BrilaLia
 
         private void MainForm_Resize(object sender, EventArgs e)
         {
-            // InitializeComponent auto-scales the form before setAdjustments() has run
+            // The auto-scaling in InitializeComponent resizes the form before setAdjustments() has run
             if (panelAdjustWidth == 0)
             {
                 return;

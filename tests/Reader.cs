@@ -8,7 +8,6 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
-using BrilaLia;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
