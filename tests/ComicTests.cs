@@ -177,9 +177,10 @@ namespace BrilaLia.Tests
                     AssertCentred(reader);
                 }
 
+                Size grown = new Size((int)Math.Ceiling(1.1f * 300), (int)Math.Ceiling(1.1f * 450));
                 reader.Menu("ZoomX1_Menu");
                 reader.Click("ZoomUp_btn");
-                Assert.Equal(new Size((int)Math.Ceiling(1.1f * 300), (int)Math.Ceiling(1.1f * 450)), reader.Page.Size);
+                Assert.Equal(grown, reader.Page.Size);
                 AssertCentred(reader);
                 for (int i = 0; i < 30; ++i)
                 {
@@ -198,7 +199,7 @@ namespace BrilaLia.Tests
                 Reader.Raise(reader.Page, "OnMouseEnter", EventArgs.Empty);
                 Reader.Raise(reader.Page, "OnMouseMove", new MouseEventArgs(MouseButtons.None, 0, 100, 200, 0));
                 Reader.Raise(reader.Form, "OnMouseWheel", new MouseEventArgs(MouseButtons.None, 0, 5, 5, 120));
-                Assert.Equal(new Size((int)Math.Ceiling(1.1f * 300), (int)Math.Ceiling(1.1f * 450)), reader.Page.Size);
+                Assert.Equal(grown, reader.Page.Size);
                 Assert.Equal(new Point(left.X + 100 - 110, left.Y + 200 - 220), reader.Page.Location);
                 reader.Menu("ZoomX1_Menu");
                 Reader.Raise(reader.Form, "OnMouseWheel", new MouseEventArgs(MouseButtons.None, 0, 5, 5, -120));

@@ -22,13 +22,7 @@ namespace Unpack
                 using (IArchive archive = ArchiveFactory.Open(args[1]))
                 {
                     Directory.CreateDirectory(folder);
-                    foreach (IArchiveEntry entry in archive.Entries)
-                    {
-                        if (!entry.IsDirectory)
-                        {
-                            entry.WriteToDirectory(folder, new ExtractionOptions { ExtractFullPath = true, Overwrite = true });
-                        }
-                    }
+                    archive.WriteToDirectory(folder, new ExtractionOptions { ExtractFullPath = true, Overwrite = true });
                 }
                 return 0;
             }
