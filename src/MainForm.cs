@@ -79,9 +79,10 @@ namespace BrilaLia
 
             // Get the current date and time
             string directory = DateTime.Now.ToString();
-            // Replace ":" and " " with "-"
+            // Replace ":", " " and "/" with "-"
             directory = directory.Replace(":", "-");
             directory = directory.Replace(" ", "-");
+            directory = directory.Replace("/", "-");
 
             // Define the title bar text
             this.Text = "BrilaLia [ " + fName + " ]";
@@ -126,6 +127,7 @@ namespace BrilaLia
                         foreach (PictureBox t in Thumbs)
                         {
                             this.Thumbnails.Controls.Remove(t);
+                            t.Dispose();
                         }
                     }
 
@@ -196,6 +198,19 @@ namespace BrilaLia
             }
             catch 
             {
+                // The previous comic book's pages are deleted by now, so they leave the reader too
+                if (Thumbs != null)
+                {
+                    foreach (PictureBox t in Thumbs)
+                    {
+                        t.Dispose();
+                    }
+                }
+                PageDisplay_Image.Image = null;
+                Buttons_Panel.Enabled = false;
+                this.Text = "BrilaLia";
+                this.Cursor = Cursors.Default;
+                MessageBox.Show("Could not open " + fName, "BrilaLia", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

@@ -63,16 +63,21 @@ namespace BrilaLia.Tests
         }
 
         [Fact]
-        public void NotAComicLeavesTheOpenOneAndTheProgramRunning()
+        public void AFileWithoutPagesIsReportedAndClearsTheReader()
         {
-            using (Reader reader = new Reader(Comic))
+            string notAComic = Path.GetTempFileName();
+            File.WriteAllText(notAComic, "not a comic");
+            foreach (string file in new[] { notAComic, Reader.MakeComic() })
             {
-                string file = Path.GetTempFileName();
-                File.WriteAllText(file, "not a comic");
-                Load(reader, file);
-                Assert.Equal("/ 5", reader.Get<Label>("TotalPages_lbl").Text);
-                Assert.Equal(5, reader.Thumbs.Length);
-                Assert.True(reader.Form.Visible);
+                using (Reader reader = new Reader(Comic))
+                {
+                    Assert.Equal("BrilaLia", Reader.Answer(() => Load(reader, file), box => box.Close()));
+                    Assert.Equal(("BrilaLia", Cursors.Default), (reader.Form.Text, reader.Form.Cursor));
+                    Assert.Empty(reader.Thumbs);
+                    Assert.Null(reader.Page.Image);
+                    Assert.False(reader.Get<Panel>("Buttons_Panel").Enabled);
+                    Assert.True(reader.Form.Visible);
+                }
             }
         }
 

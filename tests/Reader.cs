@@ -56,6 +56,27 @@ namespace BrilaLia.Tests
                 .Invoke(target, new[] { args });
         }
 
+        // Runs a user action that opens a dialog, answers the dialog and gives back its title
+        public static string Answer(Action action, Action<Form> answer)
+        {
+            string seen = null;
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => !(f is MainForm) && f.Visible);
+                if (dialog != null)
+                {
+                    timer.Stop();
+                    seen = dialog.Text;
+                    answer(dialog);
+                }
+            };
+            timer.Start();
+            action();
+            timer.Stop();
+            return seen;
+        }
+
         public static void Pump(Func<bool> done)
         {
             Stopwatch watch = Stopwatch.StartNew();

@@ -25,20 +25,8 @@ namespace BrilaLia.Tests
         {
             using (Reader reader = new Reader(""))
             {
-                string seen = null;
-                Timer timer = new Timer { Interval = 100 };
-                timer.Tick += (s, e) =>
-                {
-                    About about = Application.OpenForms.OfType<About>().FirstOrDefault();
-                    if (about != null && about.Visible)
-                    {
-                        timer.Stop();
-                        seen = about.Text;
-                        ((Button)about.Controls.Find("OK_btn", true)[0]).PerformClick();
-                    }
-                };
-                timer.Start();
-                reader.Menu("aboutToolStripMenuItem");
+                string seen = Reader.Answer(() => reader.Menu("aboutToolStripMenuItem"),
+                    about => ((Button)about.Controls.Find("OK_btn", true)[0]).PerformClick());
                 Assert.Equal("About BrilaLia", seen);
                 Assert.Empty(Application.OpenForms.OfType<About>());
             }
