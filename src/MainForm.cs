@@ -253,7 +253,7 @@ namespace BrilaLia
 
             // This centres the button bar under the page panel. For example, 146 + (466 - 466) / 2
             // = 146 at the default size.
-            Buttons_Panel.Left = (int)Math.Round((float)(PageDisplay_Panel.Left + (PageDisplay_Panel.Width - Buttons_Panel.Width) / 2.0));
+            Buttons_Panel.Left = (int)Math.Round(PageDisplay_Panel.Left + (PageDisplay_Panel.Width - Buttons_Panel.Width) / 2.0);
 
             ScrollDown_btn.Top = ThumbnailsContainer_Panel.Height - ScrollDownAdjustTop;
         }
@@ -278,7 +278,7 @@ namespace BrilaLia
         private void MainForm_Load(object sender, EventArgs e)
         {
             adjustImagePosition();
-            Buttons_Panel.Left = (int)Math.Round((float)(PageDisplay_Panel.Left + (PageDisplay_Panel.Width - Buttons_Panel.Width) / 2.0));
+            Buttons_Panel.Left = (int)Math.Round(PageDisplay_Panel.Left + (PageDisplay_Panel.Width - Buttons_Panel.Width) / 2.0);
         }
 
         // Show a dialog to load the comic book
@@ -479,19 +479,19 @@ namespace BrilaLia
             // size rather than by the size left over from a previous zoom.
             PageDisplay_Image.Size = currentImgSize;
 
-            float imgRatio = (float)currentImgSize.Width / (float)currentImgSize.Height;
-            float displayRatio = (float)PageDisplay_Panel.Width / (float)PageDisplay_Panel.Height;
+            float imgRatio = (float)currentImgSize.Width / currentImgSize.Height;
+            float displayRatio = (float)PageDisplay_Panel.Width / PageDisplay_Panel.Height;
             float newRatio = 0;
             // If the page is relatively taller than the panel, the height limits the fit. For
             // example, a 1000x1500 page (ratio 0.67) in a 466x360 panel (ratio 1.29) gives
             // 360/1500 = 0.24, which makes it 240x360.
             if (imgRatio < displayRatio)
             {
-                newRatio = (float)PageDisplay_Panel.Height / (float)PageDisplay_Image.Height;
+                newRatio = (float)PageDisplay_Panel.Height / PageDisplay_Image.Height;
             }
             else
             {
-                newRatio = (float)PageDisplay_Panel.Width / (float)PageDisplay_Image.Width;
+                newRatio = (float)PageDisplay_Panel.Width / PageDisplay_Image.Width;
             }
 
 
@@ -504,7 +504,7 @@ namespace BrilaLia
 
             // The scale is panel width over natural width. Height follows the same factor, so it
             // may overflow the panel.
-            float newRatio = (float)PageDisplay_Panel.Width / (float)PageDisplay_Image.Width;
+            float newRatio = (float)PageDisplay_Panel.Width / PageDisplay_Image.Width;
 
             PageDisplay_Image.Size = new System.Drawing.Size((int)Math.Round(currentImgSize.Width * newRatio), (int)Math.Round(currentImgSize.Height * newRatio));
             adjustImagePosition();
@@ -514,7 +514,7 @@ namespace BrilaLia
             PageDisplay_Image.Size = currentImgSize;
 
             // The scale is panel height over natural height. Width follows the same factor.
-            float newRatio = (float)PageDisplay_Panel.Height / (float)PageDisplay_Image.Height;
+            float newRatio = (float)PageDisplay_Panel.Height / PageDisplay_Image.Height;
 
             PageDisplay_Image.Size = new System.Drawing.Size((int)Math.Round(currentImgSize.Width * newRatio), (int)Math.Round(currentImgSize.Height * newRatio));
             adjustImagePosition();
