@@ -92,14 +92,14 @@ namespace BrilaLia
             //Arguments to the 'unpack' command.
             string arguments = "x \"" + fName.Replace("\"", "") + "\" -o\"" + extractDir + "\"";
 
-            // Get the complete path to the program used to unpack comic books
-            string rarFullPath = Path.GetDirectoryName(Application.ExecutablePath);
+            // Get the folder of the program used to unpack comic books
+            string unpackerDir = Path.GetDirectoryName(Application.ExecutablePath);
 
             // Define the process and its parameters
             try
             {
                 ProcessStartInfo processInfo = new ProcessStartInfo();
-                processInfo.FileName = rarFullPath + "\\Unpack.exe";
+                processInfo.FileName = unpackerDir + "\\Unpack.exe";
                 processInfo.WindowStyle = ProcessWindowStyle.Hidden;
                 processInfo.Arguments = arguments;
 
